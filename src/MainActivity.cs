@@ -8,7 +8,7 @@ namespace EldeLio
 	/// Splash activity shown while the app starts. The splash theme supplies the whole screen, so
 	/// no layout is set, and NoHistory keeps it off the back stack.
 	/// </summary>
-	[Activity(Theme="@style/Theme.Splash", NoHistory=true, ScreenOrientation=ScreenOrientation.Portrait)]
+	[Activity(MainLauncher=true, Theme="@style/Theme.Splash", NoHistory=true, ScreenOrientation=ScreenOrientation.Portrait)]
 	public class MainActivity : Activity
 	{
 		/// <summary>

@@ -243,6 +243,9 @@ namespace EldeLio {
 			// aapt resource value: 0x7f040000
 			public const int ApplicationName = 2130968576;
 			
+			// aapt resource value: 0x7f040002
+			public const int QuoteUrl = 2130968578;
+			
 			/// <summary>
 			/// String ids use the 0x7f04 prefix, and ApplicationName is 0x7f040000.
 			/// </summary>
