@@ -117,7 +117,7 @@ namespace Android.App
 		}
 
 		public void SetContentView(int layoutResID) =>
-			Content = Inflate(XElement.Load(Resources("layout", ResourceName("Layout", layoutResID) + ".axml")));
+			Content = Inflate(XElement.Load(ResourceFile("layout", ResourceName("Layout", layoutResID) + ".axml")));
 
 		View Inflate(XElement element)
 		{
@@ -146,10 +146,10 @@ namespace Android.App
 		}
 
 		public string GetString(int resId) =>
-			XElement.Load(Resources("values", "Strings.xml")).Elements("string")
+			XElement.Load(ResourceFile("values", "Strings.xml")).Elements("string")
 				.First(s => (string)s.Attribute("name") == ResourceName("String", resId)).Value;
 
-		static string Resources(string folder, string file) => Path.Combine(AppContext.BaseDirectory, "Resources", folder, file);
+		static string ResourceFile(string folder, string file) => Path.Combine(AppContext.BaseDirectory, "Resources", folder, file);
 
 		FieldInfo[] ResourceFields(string kind) => GetType().Assembly.GetType(GetType().Namespace + ".Resource+" + kind).GetFields();
 
