@@ -134,16 +134,8 @@ namespace Android.App
 
 		public T FindViewById<T>(int id) where T : View => (T)Find(Content, id);
 
-		static View Find(View view, int id)
-		{
-			if (view?.Id == id)
-				return view;
-			var group = view as ViewGroup;
-			for (int i = 0; i < (group?.ChildCount ?? 0); i++)
-				if (Find(group.GetChildAt(i), id) is View found)
-					return found;
-			return null;
-		}
+		static View Find(View view, int id) =>
+			view?.Id == id ? view : Launcher.Children(view).Select(child => Find(child, id)).FirstOrDefault(found => found != null);
 
 		public string GetString(int resId) =>
 			XElement.Load(ResourceFile("values", "Strings.xml")).Elements("string")
@@ -196,9 +188,12 @@ namespace Android.App
 				return screen.AppendLine("[" + button.Text + "]");
 			if (view is TextView text)
 				return screen.AppendLine(text.Text);
-			for (int i = 0; i < ((view as ViewGroup)?.ChildCount ?? 0); i++)
-				Screen(((ViewGroup)view).GetChildAt(i), screen);
+			foreach (var child in Children(view))
+				Screen(child, screen);
 			return screen;
 		}
+
+		internal static IEnumerable<View> Children(View view) =>
+			view is ViewGroup group ? Enumerable.Range(0, group.ChildCount).Select(group.GetChildAt) : Enumerable.Empty<View>();
 	}
 }
